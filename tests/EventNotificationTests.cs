@@ -5,7 +5,7 @@ using Xunit;
 namespace Honeywell.EventNotification.Tests
 {
     /// <summary>
-    /// One test a job: the handlers receive what the device raises, and native values decode to flags
+    /// The handlers receive what the device raises, and native values decode to flags
     /// </summary>
     public class EventNotificationTests
     {
